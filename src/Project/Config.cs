@@ -1,0 +1,6 @@
+namespace Project {
+	public static class Config {
+		public static string AppPath;
+		public static string ImgPath2;
+	}
+}
