@@ -23,7 +23,7 @@ namespace ZenneTra {
 			MyCss.AddStyleOnce(typeof(WidgetIFrame).FullName, Css);
 
 			// The caller passes only a file name relative to this fixed base.
-			src = "file:///Volumes/MelneBex/Magic%20Tools/www/focuswheel/" + src;
+			src = "/focuswheel/" + src;
 
 			var ifr = jQuery.FromHtml("<iframe class='ZenneTraIFrame'/>");
 			ifr.Attribute("src", src);
