@@ -25,9 +25,7 @@ namespace ZenneTra {
 			// The caller passes only a file name relative to this fixed base.
 			src = "/focuswheel/" + src;
 
-			var ifr = jQuery.FromHtml("<iframe class='ZenneTraIFrame'/>");
-			ifr.Attribute("src", src);
-			return ifr;
+			return jQuery.FromHtml("<iframe class='ZenneTraIFrame'/>").Attribute("src", src);
 
 		}
 	}
