@@ -28,7 +28,7 @@ namespace ZenneTra {
 		}
 
 		/// <summary>
-		/// Kept uncompiled-renamed so page script can call Close. It needs the ready handler to
+		/// Kept unrenamed by the compiler so page script can call Close. It needs the ready handler to
 		/// have set IFrame first.
 		/// </summary>
 		[PreserveName, PreserveCase]
